@@ -13,10 +13,14 @@ namespace NortaZo
         /// </summary>
         public static void ReadSettings(out bool autoHide, out bool autoConnect, ArrayList processActions)
         {
+            autoHide = false;
+            autoConnect = false;
             RegistryKey Key = Registry.CurrentUser.OpenSubKey("SOFTWARE\\VeldaNix\\" + Application.ProductName);
-            autoHide = Key != null && "1".Equals(Key.GetValue("AutoHide"));
-            autoConnect = Key != null && "1".Equals(Key.GetValue("AutoConnect"));
-            String[] actions = Key == null ? null : Key.GetValue("ProcessActions") as String[];
+            if (Key == null)
+                return;
+            autoHide = "1".Equals(Key.GetValue("AutoHide"));
+            autoConnect = "1".Equals(Key.GetValue("AutoConnect"));
+            String[] actions = Key.GetValue("ProcessActions") as String[];
             if (actions != null)
                 processActions.AddRange(actions);
         }
