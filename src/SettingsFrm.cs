@@ -54,12 +54,14 @@ namespace NortaZo
         {
             try
             {
-                RegistryKey Key = Registry.CurrentUser.OpenSubKey("SOFTWARE\\VeldaNix\\" + Application.ProductName);
-                if (Key == null)
-                    return null;
-                // The cast throws if the value is not a string; that lands in the catch and yields
-                // "" rather than null.
-                return (String)Key.GetValue(key);
+                using (RegistryKey Key = Registry.CurrentUser.OpenSubKey("SOFTWARE\\VeldaNix\\" + Application.ProductName))
+                {
+                    if (Key == null)
+                        return null;
+                    // The cast throws if the value is not a string; that lands in the catch and yields
+                    // "" rather than null.
+                    return (String)Key.GetValue(key);
+                }
             }
             catch (Exception)
             {
@@ -73,10 +75,12 @@ namespace NortaZo
         {
             try
             {
-                RegistryKey Key = Registry.CurrentUser.CreateSubKey("SOFTWARE\\VeldaNix\\" + Application.ProductName);
-                // DeleteValue throws when the value is already absent; the empty catch makes
-                // repeated deletes harmless.
-                Key.DeleteValue(key);
+                using (RegistryKey Key = Registry.CurrentUser.CreateSubKey("SOFTWARE\\VeldaNix\\" + Application.ProductName))
+                {
+                    // DeleteValue throws when the value is already absent; the empty catch makes
+                    // repeated deletes harmless.
+                    Key.DeleteValue(key);
+                }
             }
             catch (Exception)
             {
@@ -117,8 +121,8 @@ namespace NortaZo
         {
             try
             {
-                RegistryKey Key = Registry.CurrentUser.CreateSubKey("SOFTWARE\\VeldaNix\\" + Application.ProductName);
-                Key.SetValue(key, value);
+                using (RegistryKey Key = Registry.CurrentUser.CreateSubKey("SOFTWARE\\VeldaNix\\" + Application.ProductName))
+                    Key.SetValue(key, value);
             }
             catch (Exception)
             {

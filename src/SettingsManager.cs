@@ -15,14 +15,16 @@ namespace NortaZo
         {
             autoHide = false;
             autoConnect = false;
-            RegistryKey Key = Registry.CurrentUser.OpenSubKey("SOFTWARE\\VeldaNix\\" + Application.ProductName);
-            if (Key == null)
-                return;
-            autoHide = "1".Equals(Key.GetValue("AutoHide"));
-            autoConnect = "1".Equals(Key.GetValue("AutoConnect"));
-            String[] actions = Key.GetValue("ProcessActions") as String[];
-            if (actions != null)
-                processActions.AddRange(actions);
+            using (RegistryKey Key = Registry.CurrentUser.OpenSubKey("SOFTWARE\\VeldaNix\\" + Application.ProductName))
+            {
+                if (Key == null)
+                    return;
+                autoHide = "1".Equals(Key.GetValue("AutoHide"));
+                autoConnect = "1".Equals(Key.GetValue("AutoConnect"));
+                String[] actions = Key.GetValue("ProcessActions") as String[];
+                if (actions != null)
+                    processActions.AddRange(actions);
+            }
         }
     }
 }
